@@ -2,11 +2,9 @@ using System.IO;
 using System.Reflection;
 using UnityEngine;
 using BepInEx;
-using BepInEx.Configuration;
 using BepInEx.Logging;
 using HarmonyLib;
 using OtherLoader;
-using UnityEditor;
 
 namespace DalbeTia.MIG29
 {
@@ -35,7 +33,7 @@ namespace DalbeTia.MIG29
 
         private void LoadAssets()
         {
-            Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "DalbeTia.MIG29");
+            new Harmony("DalbeTia.MIG29").PatchAll(Assembly.GetExecutingAssembly());
             OtherLoader.OtherLoader.RegisterDirectLoad(BasePath,
                 "DalbeTia.MIG29",
                 "",
